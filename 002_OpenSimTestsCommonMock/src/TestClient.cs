@@ -1,10 +1,8 @@
 using System.Timers;
 using log4net;
 using OpenMetaverse;
-using OpenMetaverse.Packets;
 using OpenSim.Framework;
 using OpenSim.Framework.Client;
-using OpenSim.Region.CoreModules.World.Land;
 using System.Net.Sockets;
 
 namespace OpenSim.Tests.Common.Mock
