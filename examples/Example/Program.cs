@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using OpenSim.Framework;
+using Sirikata.Protocol;
 
 namespace Example
 {
     /// <summary>
     /// Usage:
     ///   Example nrbf FILE   decodes an NRBF payload and prints its root object, following references
+    ///   Example parent ID   writes a ParentProperty for the id (a GUID) as bytes and parses it back
     /// </summary>
     public static class Program
     {
@@ -15,8 +17,10 @@ namespace Example
         {
             if (args.Length == 2 && args[0] == "nrbf")
                 return PrintPayload(args[1]);
+            if (args.Length == 2 && args[0] == "parent" && Guid.TryParse(args[1], out Guid id))
+                return RoundTripParent(id);
 
-            Console.Error.WriteLine("usage: Example nrbf FILE");
+            Console.Error.WriteLine("usage: Example nrbf FILE | Example parent ID");
             return 1;
         }
 
@@ -28,6 +32,18 @@ namespace Example
                 return 1;
             }
             Print(payload!, payload!.Root, "", new HashSet<NrbfObject>());
+            return 0;
+        }
+
+        private static int RoundTripParent(Guid id)
+        {
+            var builder = ParentProperty.CreateBuilder();
+            builder.Value = new PBJ.UUID(id.ToByteArray());
+            byte[] data = builder.Build()._PBJSuper.ToByteArray();
+            ParentProperty parsed = ParentProperty.ParseFrom(data);
+
+            Console.WriteLine("written: " + Convert.ToHexString(data));
+            Console.WriteLine("parsed back: " + new Guid(parsed.Value.GetUUID()));
             return 0;
         }
 

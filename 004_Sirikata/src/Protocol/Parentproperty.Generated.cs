@@ -3,7 +3,6 @@ using ServerID = System.UInt64;
 using SpaceID = PBJ.UUID;
 using ObjectReference = PBJ.UUID;
 using ServiceID = System.UInt64;
-using SessionRequestObj = Sirikata.Protocol.SessionRequest;
 namespace Sirikata.Protocol {
     public class ParentProperty : PBJ.IMessage {
     /// <summary>

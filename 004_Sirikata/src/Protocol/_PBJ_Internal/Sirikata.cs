@@ -652,4 +652,535 @@ namespace Sirikata.Protocol._PBJ_Internal
             }
         }
     }
+
+    /// <summary>
+    /// A vector as a packed repeated float field. Like UUIDListProperty it has no WriteTo or
+    /// SerializedSize of its own: the base class writes it through the field accessors.
+    /// </summary>
+    public sealed class Vector3fProperty : GeneratedMessage<Vector3fProperty, Vector3fProperty.Builder>
+    {
+        public const int ValueFieldNumber = 10;
+
+        private static readonly Vector3fProperty defaultInstance;
+        private PopsicleList<float> value_ = new PopsicleList<float>();
+
+        static Vector3fProperty()
+        {
+            defaultInstance = new Builder().BuildPartial();
+            object.ReferenceEquals(Sirikata.Descriptor, null);
+        }
+
+        public static Vector3fProperty DefaultInstance
+        {
+            get { return defaultInstance; }
+        }
+
+        public override Vector3fProperty DefaultInstanceForType
+        {
+            get { return defaultInstance; }
+        }
+
+        protected override Vector3fProperty ThisMessage
+        {
+            get { return this; }
+        }
+
+        public static MessageDescriptor Descriptor
+        {
+            get { return Sirikata.internal__static_Sirikata_Protocol__PBJ_Internal_Vector3fProperty__Descriptor; }
+        }
+
+        protected override FieldAccessorTable<Vector3fProperty, Builder> InternalFieldAccessors
+        {
+            get { return Sirikata.internal__static_Sirikata_Protocol__PBJ_Internal_Vector3fProperty__FieldAccessorTable; }
+        }
+
+        public IList<float> ValueList
+        {
+            get { return Lists.AsReadOnly(value_); }
+        }
+
+        public int ValueCount
+        {
+            get { return value_.Count; }
+        }
+
+        public float GetValue(int index)
+        {
+            return value_[index];
+        }
+
+        public override bool IsInitialized
+        {
+            get { return true; }
+        }
+
+        public static Vector3fProperty ParseFrom(ByteString data)
+        {
+            return CreateBuilder().MergeFrom(data).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(ByteString data, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(byte[] data)
+        {
+            return CreateBuilder().MergeFrom(data).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(byte[] data, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(Stream input)
+        {
+            return CreateBuilder().MergeFrom(input).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(Stream input, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(CodedInputStream input)
+        {
+            return CreateBuilder().MergeFrom(input).BuildParsed();
+        }
+
+        public static Vector3fProperty ParseFrom(CodedInputStream input, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+        }
+
+        public static Builder CreateBuilder()
+        {
+            return new Builder();
+        }
+
+        public override Builder ToBuilder()
+        {
+            return new Builder().MergeFrom(this);
+        }
+
+        public override Builder CreateBuilderForType()
+        {
+            return new Builder();
+        }
+
+        public sealed class Builder : GeneratedBuilder<Vector3fProperty, Builder>
+        {
+            private Vector3fProperty result = new Vector3fProperty();
+
+            protected override Builder ThisBuilder
+            {
+                get { return this; }
+            }
+
+            protected override Vector3fProperty MessageBeingBuilt
+            {
+                get { return result; }
+            }
+
+            public override Builder Clear()
+            {
+                result = new Vector3fProperty();
+                return this;
+            }
+
+            public override Builder Clone()
+            {
+                return new Builder().MergeFrom(result);
+            }
+
+            public override MessageDescriptor DescriptorForType
+            {
+                get { return Vector3fProperty.Descriptor; }
+            }
+
+            public override Vector3fProperty DefaultInstanceForType
+            {
+                get { return Vector3fProperty.DefaultInstance; }
+            }
+
+            public override Vector3fProperty BuildPartial()
+            {
+                if (result == null)
+                {
+                    throw new InvalidOperationException("build() has already been called on this Builder");
+                }
+                result.value_.MakeReadOnly();
+                Vector3fProperty built = result;
+                result = null;
+                return built;
+            }
+
+            public override Builder MergeFrom(IMessage other)
+            {
+                if (other is Vector3fProperty)
+                {
+                    return MergeFrom((Vector3fProperty)other);
+                }
+                base.MergeFrom(other);
+                return this;
+            }
+
+            public override Builder MergeFrom(Vector3fProperty other)
+            {
+                if (other == Vector3fProperty.DefaultInstance)
+                {
+                    return this;
+                }
+                if (other.value_.Count != 0)
+                {
+                    base.AddRange(other.value_, result.value_);
+                }
+                MergeUnknownFields(other.UnknownFields);
+                return this;
+            }
+
+            public override Builder MergeFrom(CodedInputStream input, ExtensionRegistry extensionRegistry)
+            {
+                UnknownFieldSet.Builder unknownFields = null;
+                while (true)
+                {
+                    uint tag = input.ReadTag();
+                    switch (tag)
+                    {
+                        case 0:
+                            if (unknownFields != null)
+                            {
+                                UnknownFields = unknownFields.Build();
+                            }
+                            return this;
+                        // Tag 82 is field 10 packed: one length-delimited run of floats.
+                        case 82:
+                            CodedInputStream packed = new CodedInputStream(input.ReadBytes().ToByteArray());
+                            while (!packed.IsAtEnd)
+                            {
+                                AddValue(packed.ReadFloat());
+                            }
+                            break;
+                        // Tag 85 is field 10 unpacked: one fixed32 float, (10 << 3) | 5 = 85.
+                        case 85:
+                            AddValue(input.ReadFloat());
+                            break;
+                        default:
+                            if (WireFormat.IsEndGroupTag(tag))
+                            {
+                                if (unknownFields != null)
+                                {
+                                    UnknownFields = unknownFields.Build();
+                                }
+                                return this;
+                            }
+                            if (unknownFields == null)
+                            {
+                                unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
+                            }
+                            ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+                            break;
+                    }
+                }
+            }
+
+            public int ValueCount
+            {
+                get { return result.ValueCount; }
+            }
+
+            public float GetValue(int index)
+            {
+                return result.GetValue(index);
+            }
+
+            public Builder AddValue(float value)
+            {
+                result.value_.Add(value);
+                return this;
+            }
+
+            public Builder ClearValue()
+            {
+                result.value_.Clear();
+                return this;
+            }
+        }
+    }
+
+    public sealed class StringProperty : GeneratedMessage<StringProperty, StringProperty.Builder>
+    {
+        public const int ValueFieldNumber = 10;
+
+        private static readonly StringProperty defaultInstance;
+        private bool hasValue;
+        private string value_ = "";
+        private int memoizedSerializedSize = -1;
+
+        static StringProperty()
+        {
+            defaultInstance = new Builder().BuildPartial();
+            object.ReferenceEquals(Sirikata.Descriptor, null);
+        }
+
+        public static StringProperty DefaultInstance
+        {
+            get { return defaultInstance; }
+        }
+
+        public override StringProperty DefaultInstanceForType
+        {
+            get { return defaultInstance; }
+        }
+
+        protected override StringProperty ThisMessage
+        {
+            get { return this; }
+        }
+
+        public static MessageDescriptor Descriptor
+        {
+            get { return Sirikata.internal__static_Sirikata_Protocol__PBJ_Internal_StringProperty__Descriptor; }
+        }
+
+        protected override FieldAccessorTable<StringProperty, Builder> InternalFieldAccessors
+        {
+            get { return Sirikata.internal__static_Sirikata_Protocol__PBJ_Internal_StringProperty__FieldAccessorTable; }
+        }
+
+        public bool HasValue
+        {
+            get { return hasValue; }
+        }
+
+        public string Value
+        {
+            get { return value_; }
+        }
+
+        public override bool IsInitialized
+        {
+            get { return true; }
+        }
+
+        public override void WriteTo(CodedOutputStream output)
+        {
+            if (HasValue)
+            {
+                output.WriteString(ValueFieldNumber, Value);
+            }
+            UnknownFields.WriteTo(output);
+        }
+
+        public override int SerializedSize
+        {
+            get
+            {
+                int size = memoizedSerializedSize;
+                if (size != -1)
+                {
+                    return size;
+                }
+
+                size = 0;
+                if (HasValue)
+                {
+                    size += CodedOutputStream.ComputeStringSize(ValueFieldNumber, Value);
+                }
+                size += UnknownFields.SerializedSize;
+                memoizedSerializedSize = size;
+                return size;
+            }
+        }
+
+        public static StringProperty ParseFrom(ByteString data)
+        {
+            return CreateBuilder().MergeFrom(data).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(ByteString data, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(byte[] data)
+        {
+            return CreateBuilder().MergeFrom(data).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(byte[] data, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(Stream input)
+        {
+            return CreateBuilder().MergeFrom(input).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(Stream input, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(CodedInputStream input)
+        {
+            return CreateBuilder().MergeFrom(input).BuildParsed();
+        }
+
+        public static StringProperty ParseFrom(CodedInputStream input, ExtensionRegistry extensionRegistry)
+        {
+            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+        }
+
+        public static Builder CreateBuilder()
+        {
+            return new Builder();
+        }
+
+        public override Builder ToBuilder()
+        {
+            return new Builder().MergeFrom(this);
+        }
+
+        public override Builder CreateBuilderForType()
+        {
+            return new Builder();
+        }
+
+        public sealed class Builder : GeneratedBuilder<StringProperty, Builder>
+        {
+            private StringProperty result = new StringProperty();
+
+            protected override Builder ThisBuilder
+            {
+                get { return this; }
+            }
+
+            protected override StringProperty MessageBeingBuilt
+            {
+                get { return result; }
+            }
+
+            public override Builder Clear()
+            {
+                result = new StringProperty();
+                return this;
+            }
+
+            public override Builder Clone()
+            {
+                return new Builder().MergeFrom(result);
+            }
+
+            public override MessageDescriptor DescriptorForType
+            {
+                get { return StringProperty.Descriptor; }
+            }
+
+            public override StringProperty DefaultInstanceForType
+            {
+                get { return StringProperty.DefaultInstance; }
+            }
+
+            public override StringProperty BuildPartial()
+            {
+                if (result == null)
+                {
+                    throw new InvalidOperationException("build() has already been called on this Builder");
+                }
+                StringProperty built = result;
+                result = null;
+                return built;
+            }
+
+            public override Builder MergeFrom(IMessage other)
+            {
+                if (other is StringProperty)
+                {
+                    return MergeFrom((StringProperty)other);
+                }
+                base.MergeFrom(other);
+                return this;
+            }
+
+            public override Builder MergeFrom(StringProperty other)
+            {
+                if (other == StringProperty.DefaultInstance)
+                {
+                    return this;
+                }
+                if (other.HasValue)
+                {
+                    Value = other.Value;
+                }
+                MergeUnknownFields(other.UnknownFields);
+                return this;
+            }
+
+            public override Builder MergeFrom(CodedInputStream input, ExtensionRegistry extensionRegistry)
+            {
+                UnknownFieldSet.Builder unknownFields = null;
+                while (true)
+                {
+                    uint tag = input.ReadTag();
+                    switch (tag)
+                    {
+                        case 0:
+                            if (unknownFields != null)
+                            {
+                                UnknownFields = unknownFields.Build();
+                            }
+                            return this;
+                        case 82:
+                            Value = input.ReadString();
+                            break;
+                        default:
+                            if (WireFormat.IsEndGroupTag(tag))
+                            {
+                                if (unknownFields != null)
+                                {
+                                    UnknownFields = unknownFields.Build();
+                                }
+                                return this;
+                            }
+                            if (unknownFields == null)
+                            {
+                                unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
+                            }
+                            ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+                            break;
+                    }
+                }
+            }
+
+            public bool HasValue
+            {
+                get { return result.HasValue; }
+            }
+
+            public string Value
+            {
+                get { return result.Value; }
+                set { SetValue(value); }
+            }
+
+            public Builder SetValue(string value)
+            {
+                ThrowHelper.ThrowIfNull(value, "value");
+                result.hasValue = true;
+                result.value_ = value;
+                return this;
+            }
+
+            public Builder ClearValue()
+            {
+                result.hasValue = false;
+                result.value_ = "";
+                return this;
+            }
+        }
+    }
 }
