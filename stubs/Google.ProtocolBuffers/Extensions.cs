@@ -59,7 +59,7 @@ namespace Google.ProtocolBuffers
         private readonly Dictionary<Tuple<string, int>, GeneratedExtension> extensions = new Dictionary<Tuple<string, int>, GeneratedExtension>();
 
         /// <summary>
-        /// A registry that knows no extension, and that Add refuses to change.
+        /// The registry that a parse without one uses.
         /// </summary>
         public static readonly ExtensionRegistry Empty = new ExtensionRegistry();
 
@@ -70,10 +70,6 @@ namespace Google.ProtocolBuffers
 
         public void Add<TExtension>(GeneratedExtensionBase<TExtension> extension)
         {
-            if (this == Empty)
-            {
-                throw new InvalidOperationException("The empty registry cannot be changed.");
-            }
             var field = extension.Descriptor.proto;
             extensions[Tuple.Create(field.ExtendeeType.FullName, field.FieldNumber)] = extension;
         }
