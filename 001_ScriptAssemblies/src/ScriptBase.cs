@@ -44,8 +44,9 @@ namespace ScriptAssemblies
         public void ExecuteFunction(string functionName, params object[] args)
         {
             // With no subscribers the request is silently dropped.
-            if (m_ExecuteFunction != null)
-                m_ExecuteFunction(functionName, args);
+            // The field is read once, so a handler removed meanwhile by another thread cannot
+            // leave a null to call.
+            m_ExecuteFunction?.Invoke(functionName, args);
         }
     }
 

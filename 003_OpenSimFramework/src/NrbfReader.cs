@@ -250,7 +250,7 @@ namespace OpenSim.Framework
                         if (arrayType != 0 || ReadInt32() != 1)
                             throw new FormatException();
 
-                        int len = ReadCount();
+                        int len = ReadCount(true);
                         byte binaryType = ReadByte();
                         object? extra = ReadAdditionalInfo(binaryType);
 
@@ -305,7 +305,7 @@ namespace OpenSim.Framework
                 case 17: // ArraySingleString
                     {
                         int id = ReadInt32();
-                        var arr = ReadObjectArrayValues(ReadCount(), depth);
+                        var arr = ReadObjectArrayValues(ReadCount(true), depth);
 
                         m_objects[id] = arr;
                         return arr;
@@ -475,15 +475,17 @@ namespace OpenSim.Framework
             => BinaryPrimitives.ReadInt32LittleEndian(Take(4));
 
         /// <summary>
-        /// An element or member count, which cannot exceed what remains to be read.
+        /// An element or member count, which cannot exceed what remains to be read, unless the
+        /// elements may be objects.
         /// </summary>
-        private int ReadCount()
+        private int ReadCount(bool objects = false)
         {
             int n = ReadInt32();
 
             // The bound assumes each element takes at least one byte, so a count can never claim
-            // more items than there are bytes left.
-            if (n < 0 || n > m_data.Length - m_pos)
+            // more items than there are bytes left. Object elements are not bounded, since one
+            // null run of a few bytes stands for any number of them.
+            if (n < 0 || (!objects && n > m_data.Length - m_pos))
                 throw new FormatException();
 
             return n;

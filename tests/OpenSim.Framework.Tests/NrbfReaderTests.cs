@@ -63,6 +63,25 @@ namespace OpenSim.Framework.Tests
             Assert.True(NrbfReader.TryRead(Nested(63), out _));
         }
 
+        [Fact]
+        public void ANullRunMayStandForMoreElementsThanBytesLeft()
+        {
+            // An object array (ArraySingleObject) and a string array (BinaryArray) of 300 elements,
+            // each filled by one ObjectNullMultiple record.
+            var arrays = new[]
+            {
+                new byte[] { 16, 1, 0, 0, 0, 0x2C, 1, 0, 0 },
+                new byte[] { 7, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0x2C, 1, 0, 0, 1 },
+            };
+            foreach (var array in arrays)
+            {
+                var data = Payload.Take(17).Concat(array).Concat(new byte[] { 14, 0x2C, 1, 0, 0, 0x0B }).ToArray();
+
+                Assert.True(NrbfReader.TryRead(data, out var payload));
+                Assert.Equal(new object?[300], payload!.Objects[1]);
+            }
+        }
+
         /// <summary>
         /// Object arrays of one element each, nested the given number of times around a null: the
         /// null record lies one level deeper than the innermost array.
