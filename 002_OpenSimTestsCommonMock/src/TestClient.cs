@@ -21,106 +21,106 @@ namespace OpenSim.Tests.Common.Mock
         {
             // Adding to a null delegate yields the handler itself. Adding the same handler twice
             // makes it run twice per raise.
-            add { hc += value; }
+            add { m_ObjectOwner += value; }
             // Removing a handler that was never added leaves the delegate unchanged. Removing the
             // last one sets it back to null, so code that raises the event must check for null
             // first.
-            remove { hc -= value; }
+            remove { m_ObjectOwner -= value; }
         }
 
         public event DirPlacesQuery OnDirPlacesQuery
         {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { m_DirPlacesQuery += value; }
+            remove { m_DirPlacesQuery -= value; }
         }
         public event DirFindQuery OnDirFindQuery
         {
-            add { he += value; }
-            remove { he -= value; }
+            add { m_DirFindQuery += value; }
+            remove { m_DirFindQuery -= value; }
         }
         public event DirLandQuery OnDirLandQuery
         {
-            add { hf += value; }
-            remove { hf -= value; }
+            add { m_DirLandQuery += value; }
+            remove { m_DirLandQuery -= value; }
         }
         public event DirPopularQuery OnDirPopularQuery
         {
-            add { hg += value; }
-            remove { hg -= value; }
+            add { m_DirPopularQuery += value; }
+            remove { m_DirPopularQuery -= value; }
         }
         public event DirClassifiedQuery OnDirClassifiedQuery
         {
-            add { hh += value; }
-            remove { hh -= value; }
+            add { m_DirClassifiedQuery += value; }
+            remove { m_DirClassifiedQuery -= value; }
         }
 
         public event EventInfoRequest OnEventInfoRequest
         {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { m_EventInfoRequest += value; }
+            remove { m_EventInfoRequest -= value; }
         }
 
         public event ParcelSetOtherCleanTime OnParcelSetOtherCleanTime
         {
-            add { hj += value; }
-            remove { hj -= value; }
+            add { m_ParcelSetOtherCleanTime += value; }
+            remove { m_ParcelSetOtherCleanTime -= value; }
         }
 
         public event MapItemRequest OnMapItemRequest
         {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { m_MapItemRequest += value; }
+            remove { m_MapItemRequest -= value; }
         }
         public event OfferCallingCard OnOfferCallingCard
         {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { m_OfferCallingCard += value; }
+            remove { m_OfferCallingCard -= value; }
         }
         public event AcceptCallingCard OnAcceptCallingCard
         {
-            add { hm += value; }
-            remove { hm -= value; }
+            add { m_AcceptCallingCard += value; }
+            remove { m_AcceptCallingCard -= value; }
         }
         public event DeclineCallingCard OnDeclineCallingCard
         {
-            add { hn += value; }
-            remove { hn -= value; }
+            add { m_DeclineCallingCard += value; }
+            remove { m_DeclineCallingCard -= value; }
         }
         public event SoundTrigger OnSoundTrigger
         {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { m_SoundTrigger += value; }
+            remove { m_SoundTrigger -= value; }
         }
         public event StartLure OnStartLure
         {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { m_StartLure += value; }
+            remove { m_StartLure -= value; }
         }
         public event TeleportLureRequest OnTeleportLureRequest
         {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { m_TeleportLureRequest += value; }
+            remove { m_TeleportLureRequest -= value; }
         }
         public event NetworkStats OnNetworkStatsUpdate
         {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { m_NetworkStatsUpdate += value; }
+            remove { m_NetworkStatsUpdate -= value; }
         }
 
         public event ClassifiedInfoRequest OnClassifiedInfoRequest
         {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { m_ClassifiedInfoRequest += value; }
+            remove { m_ClassifiedInfoRequest -= value; }
         }
         public event ClassifiedInfoUpdate OnClassifiedInfoUpdate
         {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { m_ClassifiedInfoUpdate += value; }
+            remove { m_ClassifiedInfoUpdate -= value; }
         }
         public event ClassifiedDelete OnClassifiedDelete
         {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { m_ClassifiedDelete += value; }
+            remove { m_ClassifiedDelete -= value; }
         }
         /// <summary>
         /// This uses the same ClassifiedDelete delegate as OnClassifiedDelete but a separate
@@ -128,47 +128,47 @@ namespace OpenSim.Tests.Common.Mock
         /// </summary>
         public event ClassifiedDelete OnClassifiedGodDelete
         {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { m_ClassifiedGodDelete += value; }
+            remove { m_ClassifiedGodDelete -= value; }
         }
 
         public event EventNotificationAddRequest OnEventNotificationAddRequest
         {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { m_EventNotificationAddRequest += value; }
+            remove { m_EventNotificationAddRequest -= value; }
         }
         public event EventNotificationRemoveRequest OnEventNotificationRemoveRequest
         {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { m_EventNotificationRemoveRequest += value; }
+            remove { m_EventNotificationRemoveRequest -= value; }
         }
         public event EventGodDelete OnEventGodDelete
         {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { m_EventGodDelete += value; }
+            remove { m_EventGodDelete -= value; }
         }
 
         public event ParcelDwellRequest OnParcelDwellRequest
         {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { m_ParcelDwellRequest += value; }
+            remove { m_ParcelDwellRequest -= value; }
         }
 
         public event UserInfoRequest OnUserInfoRequest
         {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { m_UserInfoRequest += value; }
+            remove { m_UserInfoRequest -= value; }
         }
         public event UpdateUserInfo OnUpdateUserInfo
         {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { m_UpdateUserInfo += value; }
+            remove { m_UpdateUserInfo -= value; }
         }
 
         public event RetrieveInstantMessages OnRetrieveInstantMessages
         {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { m_RetrieveInstantMessages += value; }
+            remove { m_RetrieveInstantMessages -= value; }
         }
         /// <summary>
         /// Combining and removing handlers here works the same as for every event above, including
@@ -176,8 +176,8 @@ namespace OpenSim.Tests.Common.Mock
         /// </summary>
         public event PickDelete OnPickDelete
         {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { m_PickDelete += value; }
+            remove { m_PickDelete -= value; }
         }
 
         #endregion
