@@ -115,8 +115,7 @@ namespace Sirikata.Persistence.Protocol._PBJ_Internal {
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
       if (HasObjectUuid) {
-        // Same as ObjectUuidFieldNumber; the literal 9 must be changed together with the constant.
-        output.WriteBytes(9, ObjectUuid);
+        output.WriteBytes(ObjectUuidFieldNumber, ObjectUuid);
       }
       if (HasFieldId) {
         output.WriteUInt64(FieldIdFieldNumber, FieldId);
@@ -150,7 +149,7 @@ namespace Sirikata.Persistence.Protocol._PBJ_Internal {
           // Each Compute call counts the tag plus the encoded value; for bytes and strings that
           // includes the length prefix. For example, a 16-byte ObjectUuid adds 1 tag byte, 1
           // length byte and 16 data bytes, which is 18.
-          size += pb::CodedOutputStream.ComputeBytesSize(9, ObjectUuid);
+          size += pb::CodedOutputStream.ComputeBytesSize(ObjectUuidFieldNumber, ObjectUuid);
         }
         if (HasFieldId) {
           size += pb::CodedOutputStream.ComputeUInt64Size(FieldIdFieldNumber, FieldId);
@@ -366,7 +365,7 @@ namespace Sirikata.Persistence.Protocol._PBJ_Internal {
               if (unknownFields == null) {
                 unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
               }
-              unknownFields.MergeVarintField(14, (ulong)rawValue);
+              unknownFields.MergeVarintField(ComparatorFieldNumber, (ulong)rawValue);
             }
             else {
               Comparator = (global::Sirikata.Persistence.Protocol._PBJ_Internal.CompareElement.Types.COMPARATOR) rawValue;

@@ -5,12 +5,12 @@ using pb = global::Google.ProtocolBuffers;
 namespace Sirikata.Persistence.Protocol._PBJ_Internal {
   public sealed partial class StorageSet {
     /// <summary>
-    /// Each read is written as an embedded message under field 9, in list order, then any
+    /// Each read is written as an embedded message under ReadsFieldNumber, in list order, then any
     /// preserved unknown fields.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
       foreach (global::Sirikata.Persistence.Protocol._PBJ_Internal.StorageElement element in ReadsList) {
-        output.WriteMessage(9, element);
+        output.WriteMessage(ReadsFieldNumber, element);
       }
       UnknownFields.WriteTo(output);
     }
@@ -22,7 +22,7 @@ namespace Sirikata.Persistence.Protocol._PBJ_Internal {
         
         size = 0;
         foreach (global::Sirikata.Persistence.Protocol._PBJ_Internal.StorageElement element in ReadsList) {
-          size += pb::CodedOutputStream.ComputeMessageSize(9, element);
+          size += pb::CodedOutputStream.ComputeMessageSize(ReadsFieldNumber, element);
         }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
