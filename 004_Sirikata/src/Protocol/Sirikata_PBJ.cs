@@ -37,12 +37,11 @@ namespace Sirikata.Protocol {
     public bool HasValue { get { return (super.ValueCount >= 3); } }
 
     public PBJ.Vector3f Value { get {
-      // With d at 0, the reads are entries 0, 1 and 2. From [1, 2, 3, 4], Value is (1, 2, 3) and
-      // the fourth float is ignored.
-      int d = 0;
-      return HasValue ? (PBJ._PBJ.CastVector3f(super.GetValue((d * 3))
-          , super.GetValue(((d * 3) + 1))
-          , super.GetValue(((d * 3) + 2))
+      // The reads are entries 0, 1 and 2. From [1, 2, 3, 4], Value is (1, 2, 3) and the fourth
+      // float is ignored.
+      return HasValue ? (PBJ._PBJ.CastVector3f(super.GetValue(0)
+          , super.GetValue(1)
+          , super.GetValue(2)
           )) : PBJ._PBJ.CastVector3f();
       } }
 
@@ -146,10 +145,9 @@ namespace Sirikata.Protocol {
       public bool HasValue { get { return (super.ValueCount >= 3); } }
 
       public PBJ.Vector3f Value { get {
-        int d = 0;
-        return HasValue ? (PBJ._PBJ.CastVector3f(super.GetValue((d * 3))
-          , super.GetValue(((d * 3) + 1))
-          , super.GetValue(((d * 3) + 2))
+        return HasValue ? (PBJ._PBJ.CastVector3f(super.GetValue(0)
+          , super.GetValue(1)
+          , super.GetValue(2)
           )) : PBJ._PBJ.CastVector3f();
       } set {
         // Clearing first is required. Reads always take entries 0 to 2, so without it the earlier
